@@ -1,3 +1,6 @@
+using System.Collections.Generic;
+using System.Text;
+
 namespace System.Runtime.CompilerServices {
     /// <summary>
     /// The compiler needs a type with exactly this name and namespace to emit init accessors, and
@@ -7,7 +10,7 @@ namespace System.Runtime.CompilerServices {
     {
         protected virtual Type EqualityContract => typeof(IsExternalInit);
         public override string ToString() {
-            global::System.Text.StringBuilder stringBuilder = new();
+            StringBuilder stringBuilder = new();
             stringBuilder.Append("IsExternalInit");
             stringBuilder.Append(" { ");
             if (PrintMembers(stringBuilder))
@@ -18,14 +21,14 @@ namespace System.Runtime.CompilerServices {
             stringBuilder.Append('}');
             return stringBuilder.ToString();
         }
-        protected virtual bool PrintMembers(global::System.Text.StringBuilder builder)
+        protected virtual bool PrintMembers(StringBuilder builder)
         {
             // With no members to print, ToString returns "IsExternalInit { }".
             return false;
         }
         public override int GetHashCode()
         {
-            return global::System.Collections.Generic.EqualityComparer<global::System.Type>.Default.GetHashCode(EqualityContract);
+            return EqualityComparer<Type>.Default.GetHashCode(EqualityContract);
         }
         public virtual bool Equals(IsExternalInit other) {
             // With no fields, equality depends only on the runtime type.
